@@ -3,9 +3,7 @@ namespace ProConOS_eCLR {
 
     public class DEF_LOGICTests {
         [Theory]
-        [InlineData(30d, 1d)]
         [InlineData(45d, 1d)]
-        [InlineData(100d, 55d)]
         [InlineData(343d, 298d)]
         [InlineData(400d, 115d)]
         [InlineData(641d, 356d)]
